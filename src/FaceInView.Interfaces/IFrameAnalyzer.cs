@@ -1,0 +1,9 @@
+using System.Drawing;
+
+namespace FaceInView
+{
+    public interface IFrameAnalyzer
+    {
+        int GetBrightness(Bitmap bitmap);
+    }
+}
