@@ -13,25 +13,25 @@ namespace FaceInView.Interfaces
 
         public ScalablePoint(Point point, Size size)
         {
-            this._point = point;
+            _point = point;
             _size = size;
         }
 
         public ScalablePoint(int x, int y, Size size)
         {
-            this._point = new Point(x, y);
+            _point = new Point(x, y);
             _size = size;
         }
 
         public Point Point()
         {
-            return this._point;
+            return _point;
         }
 
         public Point PointPercent()
         {
-            var x = _size.Width != 0 ? global::Interfaces.MiniMath.CalcPercent(this._point.X, _size.Width) : -1;
-            var y = _size.Height != 0 ? global::Interfaces.MiniMath.CalcPercent(this._point.Y, _size.Height) : -1;
+            var x = _size.Width != 0 ? global::Interfaces.MiniMath.CalcPercent(_point.X, _size.Width) : -1;
+            var y = _size.Height != 0 ? global::Interfaces.MiniMath.CalcPercent(_point.Y, _size.Height) : -1;
 
             return new Point(x, y);
         }
