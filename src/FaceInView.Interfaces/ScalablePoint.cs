@@ -1,4 +1,5 @@
 using System.Drawing;
+using Interfaces;
 
 namespace FaceInView.Interfaces
 {
@@ -30,8 +31,8 @@ namespace FaceInView.Interfaces
 
         public Point PointPercent()
         {
-            var x = _size.Width != 0 ? global::Interfaces.MiniMath.CalcPercent(_point.X, _size.Width) : -1;
-            var y = _size.Height != 0 ? global::Interfaces.MiniMath.CalcPercent(_point.Y, _size.Height) : -1;
+            var x = _size.Width != 0 ? MiniMath.CalcPercent(_point.X, _size.Width) : -1;
+            var y = _size.Height != 0 ? MiniMath.CalcPercent(_point.Y, _size.Height) : -1;
 
             return new Point(x, y);
         }
