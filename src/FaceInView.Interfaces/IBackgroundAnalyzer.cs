@@ -4,7 +4,7 @@ namespace FaceInView.Interfaces
 {
     public interface IBackgroundAnalyzer
     {
-        public bool FileIsProcessing { get; set; }
+        bool FileIsProcessing { get; set; }
 
         void CleanUpTempFile();
         void RequestBackgroundDescription(MemoryStream stream);
